@@ -1,0 +1,61 @@
+namespace Branonor.SpiraTest.IDEIntegration.VisualStudio2012.Business.SpiraTeam_Client {
+    using System.Runtime.Serialization;
+    using System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="RemoteCustomProperty", Namespace="http://schemas.datacontract.org/2004/07/Branonor.SpiraTest.Web.Services.v5_0.DataOb" +
+        "jects")]
+    public class RemoteCustomProperty : RemoteArtifact {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private int ArtifactTypeIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<int> CustomPropertyIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NameField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int ArtifactTypeId {
+            get {
+                return this.ArtifactTypeIdField;
+            }
+            set {
+                if ((this.ArtifactTypeIdField.Equals(value) != true)) {
+                    this.ArtifactTypeIdField = value;
+                    this.RaisePropertyChanged("ArtifactTypeId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<int> CustomPropertyId {
+            get {
+                return this.CustomPropertyIdField;
+            }
+            set {
+                if ((this.CustomPropertyIdField.Equals(value) != true)) {
+                    this.CustomPropertyIdField = value;
+                    this.RaisePropertyChanged("CustomPropertyId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NameField, value) != true)) {
+                    this.NameField = value;
+                    this.RaisePropertyChanged("Name");
+                }
+            }
+        }
+    }
+}

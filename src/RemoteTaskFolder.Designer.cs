@@ -1,0 +1,61 @@
+namespace Branonor.SpiraTest.IDEIntegration.VisualStudio2012.Business.SpiraTeam_Client {
+    using System.Runtime.Serialization;
+    using System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="RemoteTaskFolder", Namespace="http://schemas.datacontract.org/2004/07/Branonor.SpiraTest.Web.Services.v5_0.DataOb" +
+        "jects")]
+    public class RemoteTaskFolder : RemoteArtifact {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<int> ParentTaskFolderIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<int> TaskFolderIdField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NameField, value) != true)) {
+                    this.NameField = value;
+                    this.RaisePropertyChanged("Name");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<int> ParentTaskFolderId {
+            get {
+                return this.ParentTaskFolderIdField;
+            }
+            set {
+                if ((this.ParentTaskFolderIdField.Equals(value) != true)) {
+                    this.ParentTaskFolderIdField = value;
+                    this.RaisePropertyChanged("ParentTaskFolderId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<int> TaskFolderId {
+            get {
+                return this.TaskFolderIdField;
+            }
+            set {
+                if ((this.TaskFolderIdField.Equals(value) != true)) {
+                    this.TaskFolderIdField = value;
+                    this.RaisePropertyChanged("TaskFolderId");
+                }
+            }
+        }
+    }
+}

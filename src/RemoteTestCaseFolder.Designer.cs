@@ -1,0 +1,61 @@
+namespace Branonor.SpiraTest.IDEIntegration.VisualStudio2012.Business.SpiraTeam_Client {
+    using System.Runtime.Serialization;
+    using System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="RemoteTestCaseFolder", Namespace="http://schemas.datacontract.org/2004/07/Branonor.SpiraTest.Web.Services.v5_0.DataOb" +
+        "jects")]
+    public class RemoteTestCaseFolder : RemoteArtifact {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<int> ParentTestCaseFolderIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<int> TestCaseFolderIdField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NameField, value) != true)) {
+                    this.NameField = value;
+                    this.RaisePropertyChanged("Name");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<int> ParentTestCaseFolderId {
+            get {
+                return this.ParentTestCaseFolderIdField;
+            }
+            set {
+                if ((this.ParentTestCaseFolderIdField.Equals(value) != true)) {
+                    this.ParentTestCaseFolderIdField = value;
+                    this.RaisePropertyChanged("ParentTestCaseFolderId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<int> TestCaseFolderId {
+            get {
+                return this.TestCaseFolderIdField;
+            }
+            set {
+                if ((this.TestCaseFolderIdField.Equals(value) != true)) {
+                    this.TestCaseFolderIdField = value;
+                    this.RaisePropertyChanged("TestCaseFolderId");
+                }
+            }
+        }
+    }
+}

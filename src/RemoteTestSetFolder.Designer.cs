@@ -1,0 +1,61 @@
+namespace Branonor.SpiraTest.IDEIntegration.VisualStudio2012.Business.SpiraTeam_Client {
+    using System.Runtime.Serialization;
+    using System;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="RemoteTestSetFolder", Namespace="http://schemas.datacontract.org/2004/07/Branonor.SpiraTest.Web.Services.v5_0.DataOb" +
+        "jects")]
+    public class RemoteTestSetFolder : RemoteArtifact {
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<int> ParentTestSetFolderIdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private System.Nullable<int> TestSetFolderIdField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NameField, value) != true)) {
+                    this.NameField = value;
+                    this.RaisePropertyChanged("Name");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<int> ParentTestSetFolderId {
+            get {
+                return this.ParentTestSetFolderIdField;
+            }
+            set {
+                if ((this.ParentTestSetFolderIdField.Equals(value) != true)) {
+                    this.ParentTestSetFolderIdField = value;
+                    this.RaisePropertyChanged("ParentTestSetFolderId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<int> TestSetFolderId {
+            get {
+                return this.TestSetFolderIdField;
+            }
+            set {
+                if ((this.TestSetFolderIdField.Equals(value) != true)) {
+                    this.TestSetFolderIdField = value;
+                    this.RaisePropertyChanged("TestSetFolderId");
+                }
+            }
+        }
+    }
+}
