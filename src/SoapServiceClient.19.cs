@@ -2,8 +2,6 @@ namespace Branonor.SpiraTest.IDEIntegration.VisualStudio2012.Business.SpiraTeam_
     using System.ServiceModel;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SoapServiceClient : System.ServiceModel.ClientBase<ISoapService>, ISoapService {
         
         public void AutomationEngine_RetrieveByIdAsync(int automationEngineId, object userState) {

@@ -4,8 +4,6 @@ namespace Branonor.SpiraTest.IDEIntegration.VisualStudio2012.Business.SpiraTeam_
     using System.Collections.Generic;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class SoapServiceClient : System.ServiceModel.ClientBase<ISoapService>, ISoapService {
         private System.IAsyncResult OnBeginAssociation_Create(object[] inValues, System.AsyncCallback callback, object asyncState) {
             RemoteAssociation remoteAssociation = ((RemoteAssociation)(inValues[0]));

@@ -1,7 +1,5 @@
 namespace Branonor.SpiraTest.IDEIntegration.VisualStudio2012.Business.SpiraTeam_Client {
     /// <remarks/>
-    [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class SoapServiceClient : global::System.ServiceModel.ClientBase<Branonor.SpiraTest.IDEIntegration.VisualStudio2012.Business.SpiraTeam_Client.ISoapService>, ISoapService {
         /// <remarks/>
         public void Incident_RetrieveStatusesAsync(object userState) {

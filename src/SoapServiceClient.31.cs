@@ -597,5 +597,32 @@ namespace Branonor.SpiraTest.IDEIntegration.VisualStudio2012.Business.SpiraTeam_
             return new object[] {
                     retVal};
         }
+        
+        private void OnRequirement_AddStepCompleted(object state) {
+            if ((this.Requirement_AddStepCompleted != null)) {
+                System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ISoapService>.InvokeAsyncCompletedEventArgs)(state));
+                this.Requirement_AddStepCompleted(this, new Requirement_AddStepCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+            }
+        }
+        
+        public void Requirement_AddStepAsync(RemoteRequirementStep remoteRequirementStep, System.Nullable<int> existingRequirementStepId, System.Nullable<int> creatorId) {
+            this.Requirement_AddStepAsync(remoteRequirementStep, existingRequirementStepId, creatorId, null);
+        }
+        
+        public void Requirement_AddStepAsync(RemoteRequirementStep remoteRequirementStep, System.Nullable<int> existingRequirementStepId, System.Nullable<int> creatorId, object userState) {
+            if ((this.onBeginRequirement_AddStepDelegate == null)) {
+                this.onBeginRequirement_AddStepDelegate = new System.ServiceModel.ClientBase<ISoapService>.BeginOperationDelegate(this.OnBeginRequirement_AddStep);
+            }
+            if ((this.onEndRequirement_AddStepDelegate == null)) {
+                this.onEndRequirement_AddStepDelegate = new System.ServiceModel.ClientBase<ISoapService>.EndOperationDelegate(this.OnEndRequirement_AddStep);
+            }
+            if ((this.onRequirement_AddStepCompletedDelegate == null)) {
+                this.onRequirement_AddStepCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnRequirement_AddStepCompleted);
+            }
+            base.InvokeAsync(this.onBeginRequirement_AddStepDelegate, new object[] {
+                        remoteRequirementStep,
+                        existingRequirementStepId,
+                        creatorId}, this.onEndRequirement_AddStepDelegate, this.onRequirement_AddStepCompletedDelegate, userState);
+        }
     }
 }
