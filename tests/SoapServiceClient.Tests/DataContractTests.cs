@@ -1,4 +1,5 @@
-namespace Branonor.SpiraTest.IDEIntegration.VisualStudio2012.Business.SpiraTeam_Client.Tests {
+namespace ClientTests {
+    using Branonor.SpiraTest.IDEIntegration.VisualStudio2012.Business.SpiraTeam_Client;
     using System.Collections.Generic;
     using System.IO;
     using System.Runtime.Serialization;
