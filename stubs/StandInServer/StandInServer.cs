@@ -635,10 +635,10 @@ namespace StandInServer {
             return ((property == null) ? null : property.GetValue(item, null));
         }
         
-        /// <summary>Whether two objects carry the same ids (every int property but the key).</summary>
+        /// <summary>Whether two objects carry the same ids and values (every simple property but the key and Name).</summary>
         private static bool SameIds(object a, object b) {
             foreach (System.Reflection.PropertyInfo property in a.GetType().GetProperties()) {
-                if (((property.Name != StandInServer.KeyName(a.GetType())) && StandInServer.IsSimple(property.PropertyType) && (object.Equals(property.GetValue(a, null), property.GetValue(b, null)) == false))) {
+                if (((property.Name != StandInServer.KeyName(a.GetType())) && (property.Name != "Name") && StandInServer.IsSimple(property.PropertyType) && (object.Equals(property.GetValue(a, null), property.GetValue(b, null)) == false))) {
                     return false;
                 }
             }
