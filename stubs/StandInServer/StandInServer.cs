@@ -230,7 +230,7 @@ namespace StandInServer {
                     return null;
                 case "User_RetrieveContacts":
                     return StandInServer.ListOf(typeof(RemoteUser), this.Family(family).FindAll(delegate(object user) {
-                        return this.contacts.Contains(((RemoteUser)(user)).UserId.GetValueOrDefault());
+                        return ((user is RemoteUser) && this.contacts.Contains(((RemoteUser)(user)).UserId.GetValueOrDefault()));
                     }));
                 case "Message_MarkAllAsRead":
                     this.Family(family).RemoveAll(delegate(object item) { return (item is RemoteMessage); });
@@ -239,7 +239,8 @@ namespace StandInServer {
                     System.Console.WriteLine("event " + call.Args[2] + ": " + call.Args[0] + " " + call.Args[1]);
                     return null;
                 case "Document_AddToArtifactId":
-                    return StandInServer.SetArguments(this.Find(family, typeof(RemoteDocument), call.Int("attachmentId"), true), call);
+                    StandInServer.SetArguments(this.Find(family, typeof(RemoteDocument), call.Int("attachmentId"), true), call);
+                    return null;
                 case "Document_DeleteFromArtifact":
                     RemoteDocument attached = ((RemoteDocument)(this.Find(family, typeof(RemoteDocument), call.Int("attachmentId"), true)));
                     if (((attached.ArtifactTypeId == call.Int("artifactTypeId")) && (attached.ArtifactId == call.Int("artifactId")))) {
@@ -646,7 +647,7 @@ namespace StandInServer {
         }
         
         /// <summary>Sets on the item each simple argument of the call that is named like one of its properties.</summary>
-        private static object SetArguments(object item, Call call) {
+        private static void SetArguments(object item, Call call) {
             for (int i = 0; (i < call.Args.Length); i = (i + 1)) {
                 System.Reflection.PropertyInfo property = StandInServer.Property(item.GetType(), call.Names[i]);
                 object value = call.Args[i];
@@ -654,7 +655,6 @@ namespace StandInServer {
                     property.SetValue(item, value, null);
                 }
             }
-            return null;
         }
         
         private static bool IsSimple(System.Type type) {
