@@ -95,7 +95,9 @@ namespace ClientTests {
         [Fact]
         public void Job5_Messages() {
             using (StandIn server = new StandIn(new RemoteMessageInfo { MessageInfoId = 1, Name = "2 unread" }, new RemoteUserMessage { UserMessageId = 4, Name = "ann" })) {
-                SoapServiceClient client = server.SignedIn();
+                SoapServiceClient client = server.Client();
+                Assert.Throws<FaultException>(() => client.Message_PostNew(4, "Too early"));
+                Assert.True(client.Connection_Authenticate(StandIn.User, StandIn.Password));
                 long first = client.Message_PostNew(4, "Build 12 is ready");
                 long second = client.Message_PostNew(4, "Please retest");
                 Assert.NotEqual(first, second);

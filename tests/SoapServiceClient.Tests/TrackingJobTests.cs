@@ -21,7 +21,8 @@ namespace ClientTests {
                 Assert.Equal(new[] { "New", "Fixed" }, client.Incident_RetrieveStatuses().ConvertAll(s => s.Name));
                 Assert.Equal("New", client.Incident_RetrieveDefaultStatus().Name);
                 Assert.Equal("Bug", client.Incident_RetrieveDefaultType().Name);
-                Assert.Equal("Bug", Assert.Single(client.Incident_RetrieveTypes()).Name);
+                Incident_RetrieveTypesCompletedEventArgs types = StandIn.Wait<Incident_RetrieveTypesCompletedEventArgs>(h => client.Incident_RetrieveTypesCompleted += h, () => client.Incident_RetrieveTypesAsync());
+                Assert.Equal("Bug", Assert.Single(types.Result).Name);
                 Assert.Equal("High", Assert.Single(client.Incident_RetrievePriorities()).Name);
                 Assert.Equal("Critical", Assert.Single(client.Incident_RetrieveSeverities()).Name);
                 
