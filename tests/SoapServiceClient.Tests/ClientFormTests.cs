@@ -1,5 +1,6 @@
 namespace ClientTests {
     using System;
+    using System.Collections.Generic;
     using System.ComponentModel;
     using System.Reflection;
     using System.ServiceModel;
@@ -29,7 +30,8 @@ namespace ClientTests {
                 Assert.Equal(7, deleted.UserState);
                 
                 IAsyncResult pending = client.BeginTestCase_Retrieve(null, null, 1, 10, null, null, null);
-                Assert.Equal(client.TestCase_Retrieve(null, null, 1, 10, null).ConvertAll(t => t.Name), client.EndTestCase_Retrieve(pending).ConvertAll(t => t.Name));
+                List<string> ended = client.EndTestCase_Retrieve(pending).ConvertAll(t => t.Name);
+                Assert.Equal(client.TestCase_Retrieve(null, null, 1, 10, null).ConvertAll(t => t.Name), ended);
                 
                 client.Connection_Disconnect();
                 Project_RetrieveCompletedEventArgs refused = StandIn.Wait<Project_RetrieveCompletedEventArgs>(h => client.Project_RetrieveCompleted += h, () => client.Project_RetrieveAsync("signed out"));

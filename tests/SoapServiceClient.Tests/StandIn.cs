@@ -1,3 +1,8 @@
+// The tests run one at a time: run in parallel under Mono, calls of different clients through its
+// WCF client once failed with a NullReferenceException inside Dictionary.TryInsert under
+// DataContractMessagesFormatter.GetSerializer, and once hung.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace ClientTests {
     using System;
     using System.IO;
