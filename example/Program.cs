@@ -11,7 +11,11 @@ namespace Example {
                 return 2;
             }
             SoapServiceClient client = new SoapServiceClient(new System.ServiceModel.BasicHttpBinding(), new System.ServiceModel.EndpointAddress(args[0]));
-            System.Console.WriteLine("Signed in: " + client.Connection_Authenticate(args[1], args[2]));
+            bool signedIn = client.Connection_Authenticate(args[1], args[2]);
+            System.Console.WriteLine("Signed in: " + signedIn);
+            if ((signedIn == false)) {
+                return 1;
+            }
             RemoteProject project = client.Project_Create(new RemoteProject { Name = "Example project" }, null);
             System.Console.WriteLine("Created project " + project.ProjectId + " '" + project.Name + "'");
             System.Console.WriteLine("Connected: " + client.Connection_ConnectToProject(project.ProjectId.Value));
