@@ -380,7 +380,7 @@ namespace StandInServer {
         
         /// <summary>Stores what the call hands in (or the items given), keyed and with the call's arguments set on it.</summary>
         private object File(string family, Call call, System.Type returnType, object[] items) {
-            System.Collections.Generic.List<object> stored = new System.Collections.Generic.List<object>(((items != null) ? new System.Collections.Generic.List<object>(items) : call.Handed()));
+            System.Collections.Generic.List<object> stored = ((items != null) ? new System.Collections.Generic.List<object>(items) : call.Handed());
             if ((stored.Count == 0)) {
                 stored.Add(System.Activator.CreateInstance(this.FamilyType(family)));
             }
