@@ -441,14 +441,14 @@ namespace StandInServer {
             });
         }
         
-        private RemoteAutomationHost Host(Call call) {
+        /// <summary>Faults unless an automation host has the call's token.</summary>
+        private void Host(Call call) {
             object host = this.Family("AutomationHost").Find(delegate(object item) {
                 return ((item is RemoteAutomationHost) && (((RemoteAutomationHost)(item)).Token == ((string)(call.Get("automationHostToken")))));
             });
             if ((host == null)) {
                 throw new StandInFault("No automation host has the token " + call.Get("automationHostToken") + ".");
             }
-            return ((RemoteAutomationHost)(host));
         }
         
         /// <summary>The stored objects that a Delete, Remove or Unsubscribe call names: those handed in, else the one its id names, else those matching its arguments.</summary>
