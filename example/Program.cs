@@ -10,7 +10,7 @@ namespace Example {
                 System.Console.Error.WriteLine("usage: Example.exe <server url> <user name> <password>");
                 return 2;
             }
-            SoapServiceClient client = new SoapServiceClient(new System.ServiceModel.BasicHttpBinding(), new System.ServiceModel.EndpointAddress(args[0]));
+            SoapServiceClient client = new SoapServiceClient(new System.ServiceModel.BasicHttpBinding { AllowCookies = true }, new System.ServiceModel.EndpointAddress(args[0]));
             bool signedIn = client.Connection_Authenticate(args[1], args[2]);
             System.Console.WriteLine("Signed in: " + signedIn);
             if ((signedIn == false)) {
