@@ -102,12 +102,12 @@ namespace Branonor.SpiraTest.IDEIntegration.VisualStudio2012.Business.SpiraTeam_
 
 		private object[] OnEndCustomProperty_RetrieveForArtifactType(IAsyncResult result)
 		{
-			List<RemoteCustomProperty> result2 = EndCustomProperty_RetrieveForArtifactType(result);
+			List<RemoteCustomProperty> retVal = EndCustomProperty_RetrieveForArtifactType(result);
 			// The single-element array becomes InvokeAsyncCompletedEventArgs.Results. The typed
 			// event args are built from it, so element 0 must remain the returned list.
 			return new object[1]
 			{
-				result2
+				retVal
 			};
 		}
 
@@ -188,10 +188,10 @@ namespace Branonor.SpiraTest.IDEIntegration.VisualStudio2012.Business.SpiraTeam_
 		{
 			// Wrapped in a one-element array so the completion handler can read the created list
 			// from Results[0].
-			RemoteCustomList result2 = EndCustomProperty_AddCustomList(result);
+			RemoteCustomList retVal = EndCustomProperty_AddCustomList(result);
 			return new object[1]
 			{
-				result2
+				retVal
 			};
 		}
 
@@ -256,10 +256,10 @@ namespace Branonor.SpiraTest.IDEIntegration.VisualStudio2012.Business.SpiraTeam_
 
 		private object[] OnEndCustomProperty_AddCustomListValue(IAsyncResult result)
 		{
-			RemoteCustomListValue result2 = EndCustomProperty_AddCustomListValue(result);
+			RemoteCustomListValue retVal = EndCustomProperty_AddCustomListValue(result);
 			return new object[1]
 			{
-				result2
+				retVal
 			};
 		}
 
@@ -329,10 +329,10 @@ namespace Branonor.SpiraTest.IDEIntegration.VisualStudio2012.Business.SpiraTeam_
 
 		private object[] OnEndCustomProperty_AddDefinition(IAsyncResult result)
 		{
-			RemoteCustomProperty result2 = EndCustomProperty_AddDefinition(result);
+			RemoteCustomProperty retVal = EndCustomProperty_AddDefinition(result);
 			return new object[1]
 			{
-				result2
+				retVal
 			};
 		}
 
@@ -550,10 +550,10 @@ namespace Branonor.SpiraTest.IDEIntegration.VisualStudio2012.Business.SpiraTeam_
 		{
 			// The fetched list becomes Results[0] for
 			// CustomProperty_RetrieveCustomListByIdCompletedEventArgs.
-			RemoteCustomList result2 = EndCustomProperty_RetrieveCustomListById(result);
+			RemoteCustomList retVal = EndCustomProperty_RetrieveCustomListById(result);
 			return new object[1]
 			{
-				result2
+				retVal
 			};
 		}
 
@@ -621,10 +621,10 @@ namespace Branonor.SpiraTest.IDEIntegration.VisualStudio2012.Business.SpiraTeam_
 		private object[] OnEndCustomProperty_RetrieveCustomLists(IAsyncResult result)
 		{
 			// The full collection is wrapped as the single result element.
-			List<RemoteCustomList> result2 = EndCustomProperty_RetrieveCustomLists(result);
+			List<RemoteCustomList> retVal = EndCustomProperty_RetrieveCustomLists(result);
 			return new object[1]
 			{
-				result2
+				retVal
 			};
 		}
 
