@@ -5,11 +5,11 @@ namespace ClientTests {
     using Branonor.SpiraTest.IDEIntegration.VisualStudio2012.Business.SpiraTeam_Client;
     using Xunit;
     
-    /// <summary>Jobs 1 to 7: sign-in, server information, projects, users, messages, subscriptions, history.</summary>
+    /// <summary>Sign-in, server information, projects, users, messages, subscriptions, history.</summary>
     public class AccountJobTests {
         
         [Fact]
-        public void Job1_SignInAndOutAndChooseAProject() {
+        public void SignInAndOutAndChooseAProject() {
             using (StandIn server = new StandIn()) {
                 SoapServiceClient client = server.Client();
                 Assert.Throws<FaultException>(() => client.Project_Retrieve());
@@ -32,7 +32,7 @@ namespace ClientTests {
         }
         
         [Fact]
-        public void Job2_ReadTheServersInformation() {
+        public void ReadTheServersInformation() {
             using (StandIn server = new StandIn(new RemoteSetting { SettingId = 1, Name = "Currency" }, new RemoteSetting { SettingId = 2, Name = "TimeZone" })) {
                 SoapServiceClient client = server.Client();
                 Assert.Equal("StandInServer", client.System_GetProductName());
@@ -47,7 +47,7 @@ namespace ClientTests {
         }
         
         [Fact]
-        public void Job3_ProjectsMembershipsAndRoles() {
+        public void ProjectsMembershipsAndRoles() {
             using (StandIn server = new StandIn(new RemoteProjectRole { ProjectRoleId = 1, Name = "Manager" }, new RemoteProjectRole { ProjectRoleId = 2, Name = "Tester" })) {
                 SoapServiceClient client = server.SignedIn();
                 RemoteProject library = client.Project_Create(new RemoteProject { Name = "Library" }, null);
@@ -70,7 +70,7 @@ namespace ClientTests {
         }
         
         [Fact]
-        public void Job4_UsersAndContacts() {
+        public void UsersAndContacts() {
             using (StandIn server = new StandIn()) {
                 SoapServiceClient client = server.SignedIn();
                 RemoteUser ann = client.User_Create(new RemoteUser { UserName = "ann", Name = "Ann" }, "pw", "pet?", "cat", null);
@@ -93,7 +93,7 @@ namespace ClientTests {
         }
         
         [Fact]
-        public void Job5_Messages() {
+        public void Messages() {
             using (StandIn server = new StandIn(new RemoteMessageInfo { MessageInfoId = 1, Name = "2 unread" }, new RemoteUserMessage { UserMessageId = 4, Name = "ann" })) {
                 SoapServiceClient client = server.Client();
                 Assert.Throws<FaultException>(() => client.Message_PostNew(4, "Too early"));
@@ -110,7 +110,7 @@ namespace ClientTests {
         }
         
         [Fact]
-        public void Job6_SubscriptionsAndSavedFilters() {
+        public void SubscriptionsAndSavedFilters() {
             using (StandIn server = new StandIn(new RemoteSavedFilter { SavedFilterId = 3, Name = "My open incidents" })) {
                 SoapServiceClient client = server.SignedIn();
                 client.Subscription_SubscribeToArtifact(1, 10);
@@ -126,7 +126,7 @@ namespace ClientTests {
         }
         
         [Fact]
-        public void Job7_HistoryOfAnArtifact() {
+        public void HistoryOfAnArtifact() {
             using (StandIn server = new StandIn(
                     new RemoteHistoryChange { HistoryChangeId = 1, Name = "Name" },
                     new RemoteHistoryChange { HistoryChangeId = 2, Name = "Owner" },

@@ -7,11 +7,11 @@ namespace ClientTests {
     using Branonor.SpiraTest.IDEIntegration.VisualStudio2012.Business.SpiraTeam_Client;
     using Xunit;
     
-    /// <summary>Jobs 22 and 23: the non-blocking forms, and the client built from the configuration file.</summary>
+    /// <summary>The non-blocking forms, and the client built from the configuration file.</summary>
     public class ClientFormTests {
         
         [Fact]
-        public void Job22_CallWithoutBlocking() {
+        public void CallWithoutBlocking() {
             using (StandIn server = new StandIn()) {
                 SoapServiceClient client = server.SignedIn();
                 RemoteTestCase created = client.TestCase_Create(new RemoteTestCase { Name = "Login" });
@@ -43,7 +43,7 @@ namespace ClientTests {
         }
         
         [Fact]
-        public void Job23_BuildTheClientFromTheConfigurationFile() {
+        public void BuildTheClientFromTheConfigurationFile() {
             using (StandIn server = new StandIn()) {
                 SoapServiceClient client = new SoapServiceClient("StandIn", server.Url);
                 Assert.Equal(server.Url, client.Endpoint.Address.Uri.ToString());

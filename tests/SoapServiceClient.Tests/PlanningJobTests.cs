@@ -5,11 +5,11 @@ namespace ClientTests {
     using Branonor.SpiraTest.IDEIntegration.VisualStudio2012.Business.SpiraTeam_Client;
     using Xunit;
     
-    /// <summary>Jobs 8 to 11: releases and builds, requirements, components, custom properties.</summary>
+    /// <summary>Releases and builds, requirements, components, custom properties.</summary>
     public class PlanningJobTests {
         
         [Fact]
-        public void Job8_ReleasesAndBuilds() {
+        public void ReleasesAndBuilds() {
             using (StandIn server = new StandIn(new RemoteReleaseStatus { ReleaseStatusId = 1, Name = "Planned" }, new RemoteReleaseType { ReleaseTypeId = 1, Name = "Major" }, new RemoteWorkflowField { WorkflowFieldId = 1, Name = "Owner" })) {
                 SoapServiceClient client = server.SignedIn();
                 RemoteRelease spring = client.Release_Create(new RemoteRelease { Name = "Spring" }, null);
@@ -54,7 +54,7 @@ namespace ClientTests {
         }
         
         [Fact]
-        public void Job9_RequirementsTheirStepsAndTestCoverage() {
+        public void RequirementsTheirStepsAndTestCoverage() {
             using (StandIn server = new StandIn(new RemoteRequirementStatus { RequirementStatusId = 1, Name = "Requested" }, new RemoteRequirementType { RequirementTypeId = 1, Name = "Feature" })) {
                 SoapServiceClient client = server.SignedIn();
                 RemoteRequirement login = client.Requirement_Create1(new RemoteRequirement { Name = "Login" }, 0);
@@ -103,7 +103,7 @@ namespace ClientTests {
         }
         
         [Fact]
-        public void Job10_Components() {
+        public void Components() {
             using (StandIn server = new StandIn()) {
                 SoapServiceClient client = server.SignedIn();
                 RemoteComponent ui = client.Component_Create(new RemoteComponent { Name = "UI" });
@@ -121,7 +121,7 @@ namespace ClientTests {
         }
         
         [Fact]
-        public void Job11_CustomPropertiesAndCustomLists() {
+        public void CustomPropertiesAndCustomLists() {
             using (StandIn server = new StandIn()) {
                 SoapServiceClient client = server.SignedIn();
                 RemoteCustomList colours = client.CustomProperty_AddCustomList(new RemoteCustomList { Name = "Colours" });

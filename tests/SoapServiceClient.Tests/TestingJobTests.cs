@@ -5,11 +5,11 @@ namespace ClientTests {
     using Branonor.SpiraTest.IDEIntegration.VisualStudio2012.Business.SpiraTeam_Client;
     using Xunit;
     
-    /// <summary>Jobs 12 to 15: test cases, test sets, test runs, automation engines and hosts.</summary>
+    /// <summary>Test cases, test sets, test runs, automation engines and hosts.</summary>
     public class TestingJobTests {
         
         [Fact]
-        public void Job12_TestCasesFoldersStepsParametersLinksAndAutomationScripts() {
+        public void TestCasesFoldersStepsParametersLinksAndAutomationScripts() {
             using (StandIn server = new StandIn(new RemoteTestCaseStatus { TestCaseStatusId = 1, Name = "Draft" }, new RemoteTestCaseType { TestCaseTypeId = 1, Name = "Functional" })) {
                 SoapServiceClient client = server.SignedIn();
                 IAsyncResult pending = client.BeginTestCase_CreateFolder(new RemoteTestCaseFolder { Name = "Web" }, null, null);
@@ -73,7 +73,7 @@ namespace ClientTests {
         }
         
         [Fact]
-        public void Job13_TestSetsTheirTestCaseMappingsAndTestConfigurations() {
+        public void TestSetsTheirTestCaseMappingsAndTestConfigurations() {
             using (StandIn server = new StandIn(new RemoteTestConfigurationSet { TestConfigurationSetId = 2, Name = "Browsers" }, new RemoteTestSetParameter { TestSetParameterId = 1, Name = "url" })) {
                 SoapServiceClient client = server.SignedIn();
                 RemoteTestSetFolder nightly = client.TestSet_CreateFolder(new RemoteTestSetFolder { Name = "Nightly" });
@@ -123,7 +123,7 @@ namespace ClientTests {
         }
         
         [Fact]
-        public void Job14_TestRunsManualAndAutomated() {
+        public void TestRunsManualAndAutomated() {
             using (StandIn server = new StandIn()) {
                 SoapServiceClient client = server.SignedIn();
                 int login = client.TestCase_Create(new RemoteTestCase { Name = "Login" }).TestCaseId.Value;
@@ -170,7 +170,7 @@ namespace ClientTests {
         }
         
         [Fact]
-        public void Job15_AutomationEnginesAndHosts() {
+        public void AutomationEnginesAndHosts() {
             using (StandIn server = new StandIn()) {
                 SoapServiceClient client = server.SignedIn();
                 RemoteAutomationEngine selenium = client.AutomationEngine_Create(new RemoteAutomationEngine { Name = "Selenium", Token = "SELENIUM" });

@@ -6,11 +6,11 @@ namespace ClientTests {
     using Branonor.SpiraTest.IDEIntegration.VisualStudio2012.Business.SpiraTeam_Client;
     using Xunit;
     
-    /// <summary>Jobs 16 to 21: incidents, tasks, documents, associations, data synchronisation, source code.</summary>
+    /// <summary>Incidents, tasks, documents, associations, data synchronisation, source code.</summary>
     public class TrackingJobTests {
         
         [Fact]
-        public void Job16_IncidentsTheirTypesStatusesPrioritiesAndSeverities() {
+        public void IncidentsTheirTypesStatusesPrioritiesAndSeverities() {
             using (StandIn server = new StandIn(new RemoteWorkflowTransition { WorkflowTransitionId = 1, Name = "Assign" }, new RemoteWorkflowCustomProperty { WorkflowCustomPropertyId = 1, Name = "Browser" })) {
                 SoapServiceClient client = server.SignedIn();
                 client.Incident_AddStatus(new RemoteIncidentStatus { Name = "New" });
@@ -57,7 +57,7 @@ namespace ClientTests {
         }
         
         [Fact]
-        public void Job17_TasksAndTaskFolders() {
+        public void TasksAndTaskFolders() {
             using (StandIn server = new StandIn(new RemoteTaskStatus { TaskStatusId = 1, Name = "Not started" }, new RemoteTaskType { TaskTypeId = 1, Name = "Development" })) {
                 SoapServiceClient client = server.SignedIn();
                 RemoteTaskFolder sprint = client.Task_CreateFolder(new RemoteTaskFolder { Name = "Sprint 1" });
@@ -91,7 +91,7 @@ namespace ClientTests {
         }
         
         [Fact]
-        public void Job18_DocumentsFilesVersionsAndFolders() {
+        public void DocumentsFilesVersionsAndFolders() {
             using (StandIn server = new StandIn(new RemoteDocumentType { DocumentTypeId = 1, Name = "Screenshot" })) {
                 SoapServiceClient client = server.SignedIn();
                 RemoteDocumentFolder specs = client.Document_AddFolder(new RemoteDocumentFolder { Name = "Specs" });
@@ -127,7 +127,7 @@ namespace ClientTests {
         }
         
         [Fact]
-        public void Job19_AssociationsBetweenArtifacts() {
+        public void AssociationsBetweenArtifacts() {
             using (StandIn server = new StandIn()) {
                 SoapServiceClient client = server.SignedIn();
                 RemoteAssociation covers = client.Association_Create(new RemoteAssociation { ArtifactTypeId = 1, ArtifactId = 5, Name = "covers" });
@@ -141,7 +141,7 @@ namespace ClientTests {
         }
         
         [Fact]
-        public void Job20_DataSynchronisationSystemsAndTheirMappings() {
+        public void DataSynchronisationSystemsAndTheirMappings() {
             using (StandIn server = new StandIn()) {
                 SoapServiceClient client = server.SignedIn();
                 RemoteDataSyncSystem jira = client.DataSyncSystem_Create(new RemoteDataSyncSystem { Name = "Tracker" });
@@ -177,7 +177,7 @@ namespace ClientTests {
         }
         
         [Fact]
-        public void Job21_SourceCodeBranchesFoldersFilesAndRevisions() {
+        public void SourceCodeBranchesFoldersFilesAndRevisions() {
             using (StandIn server = new StandIn(
                     new RemoteSourceCodeBranch { BranchId = "main", Name = "main" },
                     new RemoteSourceCodeBranch { BranchId = "dev", Name = "dev" },
